@@ -173,14 +173,14 @@ namespace AMC4030
                 if (this.path_points.Count > 0)
                 {
                     Point last = this.path_points[this.path_points.Count - 1];
-                    drawing.DrawLine(Pens.Blue, last.X, 300 - last.Y, e.X, e.Y);
+                    drawing.DrawLine(Pens.Blue, last.X, this.graph.ClientSize.Height - 1 - last.Y, e.X, e.Y);
                 }
 
                 drawing.FillEllipse(Brushes.Red, e.X - 3, e.Y - 3, 7, 7);
             }
 
             // Same mapping as graph_MouseMove, so a point lands where the readout said.
-            this.path_points.Add(new Point(e.X, 300 - e.Y));
+            this.path_points.Add(new Point(e.X, this.graph.ClientSize.Height - 1 - e.Y));
             this.graph.Invalidate();
         }
 

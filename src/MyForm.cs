@@ -1212,10 +1212,9 @@ namespace AMC4030
             // Pixel X is shown as millimetres unscaled, so one pixel of the graph counts as one
             // millimetre.
             this.x_mouse.Text = Convert.ToString(e.Location.X);
-            // Inverts the screen Y axis so the bottom of the graph reads 0 and values rise upward;
-            // e.g. a pixel row of 100 shows 200. The offset assumes 300 sits at the top edge, so
-            // the graph height and this constant must change together.
-            this.y_mouse.Text = Convert.ToString(300 - e.Location.Y);
+            // Inverts the screen Y axis so the bottom pixel row of the graph reads 0 and values
+            // rise upward; the offset follows the graph's own height, whatever it is scaled to.
+            this.y_mouse.Text = Convert.ToString(this.graph.ClientSize.Height - 1 - e.Location.Y);
         }
 
         /// <summary>

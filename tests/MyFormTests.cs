@@ -176,16 +176,21 @@ namespace AMC4030.Tests
         [Fact]
         public void MouseReadout_ShowsThePointerInMillimetres()
         {
-            this.Raise("graph", "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 120, 100, 0));
+            int bottom = this.Get<PictureBox>("graph").ClientSize.Height - 1;
+            this.Raise("graph", "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 120, bottom - 100, 0));
 
             Assert.Equal("120", this.Get<TextBox>("x_mouse").Text);
-            Assert.Equal("200", this.Get<TextBox>("y_mouse").Text);
+            Assert.Equal("100", this.Get<TextBox>("y_mouse").Text);
+
+            this.Raise("graph", "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 120, bottom, 0));
+            Assert.Equal("0", this.Get<TextBox>("y_mouse").Text);
         }
 
         [Fact]
         public void PathTracer_DrawsClickedPointsVisitsThemInOrderAndClears()
         {
             this.ConnectAndEnableManual(200);
+            int bottom = this.Get<PictureBox>("graph").ClientSize.Height - 1;
             Point[] clicks = { new Point(40, 260), new Point(80, 220), new Point(60, 180) };
             foreach (Point click in clicks)
             {
@@ -199,14 +204,14 @@ namespace AMC4030.Tests
             this.Click("follow_button");
             foreach (Point click in clicks)
             {
-                this.WaitFor(() => this.Shown("x") == click.X && this.Shown("y") == 300 - click.Y);
+                this.WaitFor(() => this.Shown("x") == click.X && this.Shown("y") == bottom - click.Y);
             }
 
             this.Click("clear_button");
             Assert.Null(this.Get<PictureBox>("graph").Image);
             this.Click("follow_button");
             Assert.Equal(60, this.AssertStill("x"));
-            Assert.Equal(120, this.AssertStill("y"));
+            Assert.Equal(bottom - 180, this.AssertStill("y"));
         }
 
         [Fact]
